@@ -174,7 +174,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             if (!fileName.Equals(""))
             {
                 MessageBox.Show(fileName);
-                fileName=fileName.Replace(gtaLocation+"\\","");
+                fileName=fileName.Replace(gtaLocation+Path.DirectorySeparatorChar,"");
                 MessageBox.Show(fileName);
                 iplFileEntry info= new iplFileEntry(fileName, 1);
                 info.iplItem = new Collection<iplItemEntry>();
@@ -368,7 +368,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 firstRun fRun = new firstRun();
                 fRun.Show(this);
-                // Show is not modal, so firstRunSucc is checked before the dialog can set it.
+                // firstRun's Show is modal, so firstRunSucc is set when it returns.
                 if (firstRunSucc)
                 {
                   StreamWriter sWrite = new StreamWriter(@"Gseuset.dat");
@@ -415,7 +415,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 MessageBox.Show(fileName);
                 // The stored path is made relative to the game folder, because the IPL list and
                 // the writers put gtaLocation in front of it.
-                fileName = fileName.Replace(gtaLocation + "\\", "");
+                fileName = fileName.Replace(gtaLocation + Path.DirectorySeparatorChar, "");
                 MessageBox.Show(fileName);
                 iplFileEntry info = new iplFileEntry(fileName, 0);
                 info.iplItem = new Collection<iplItemEntry>();

@@ -411,9 +411,8 @@ namespace GTASA_SaveGame_ENEX_Updater
                         }
                     case 2: 
                         {
-                            // File.Copy fails if the "b" copy already exists, so updating a file a
-                            // second time throws here.
-                            System.IO.File.Copy(gtaLocation + @"\" + iplFiles2[j].fileName, gtaLocation + @"\" + iplFiles2[j].fileName + "b");
+                            // The file is backed up to a "b" copy. Any earlier backup is replaced.
+                            System.IO.File.Copy(gtaLocation + @"\" + iplFiles2[j].fileName, gtaLocation + @"\" + iplFiles2[j].fileName + "b", true);
                             String[] checkFile = System.IO.File.ReadAllLines(gtaLocation + @"\" + iplFiles2[j].fileName);
                             System.IO.StreamWriter iplFile = new System.IO.StreamWriter(gtaLocation + @"\" + iplFiles2[j].fileName);
                             iplFile.WriteLine("#IPL File Modified by GTASA SaveGame ENEX Updater V0.1 Beta2");
