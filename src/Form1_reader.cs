@@ -49,10 +49,12 @@ namespace GTASA_SaveGame_ENEX_Updater
                     try
                     {
                         // The scan skips 26 "BLOCK" tags by reading 5 bytes and moving back 4 when
-                        // there is no match. That lands it just after the tag for block 25.
+                        // there is no match. That lands it just after the tag for block 25. A file
+                        // that ends before it is reported as corrupted.
                         while (blockCount != 26)
                         {
                             blockString = savFileReader.ReadBytes(5);
+                            if (blockString.Length < 5) throw new EndOfStreamException();
                             if (blockString[0] == 0x42 && blockString[1] == 0x4C && blockString[2] == 0x4F && blockString[3] == 0x43 && blockString[4] == 0x4B)
                             {
                                 blockCount++;

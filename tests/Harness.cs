@@ -59,12 +59,12 @@ static class Harness
         return form;
     }
 
-    // Loads gta.dat and opens the stand-in save, as File > Load gta.dat and File > Open do.
-    public static Form1 Loaded(string dir)
+    // Loads gta.dat and opens a save (the stand-in's), as File > Load gta.dat and File > Open do.
+    public static Form1 Loaded(string dir, string save = "gtasa/GTASAsf1.b")
     {
         Form1 form = Start();
         Get<ToolStripMenuItem>(form, "loadGtadatMenuItem").PerformClick();
-        using (new Answers(ChooseFile(Path.Combine(dir, "gtasa", "GTASAsf1.b")), Message()))
+        using (new Answers(ChooseFile(Path.Combine(dir, save)), Message()))
             Get<ToolStripMenuItem>(form, "openToolStripMenuItem").PerformClick();
         return form;
     }
