@@ -18,6 +18,7 @@ namespace GTASA_SaveGame_ENEX_Updater
 
         //Stores all burg 'houses' saveentries
         saveFileEntry[] burgEntries = new saveFileEntry[10];
+        ushort noOfBurgEntries = 0; // How many of them the save held
         string [] pastText; // Used to display hints
 
         // IPL Files
@@ -234,6 +235,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
+                    if (!iplFiles2[listView1.SelectedIndices[i]].isValid) continue;
                     iplFileEntry temp = new iplFileEntry();
                     temp = iplFiles2[listView1.SelectedIndices[i]];
                     temp.isValid = false;
@@ -256,6 +258,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
+                    if (iplFiles2[listView1.SelectedIndices[i]].isValid) continue;
                     iplFileEntry temp = new iplFileEntry();
                     temp = iplFiles2[listView1.SelectedIndices[i]];
                     temp.isValid = true;
@@ -313,11 +316,13 @@ namespace GTASA_SaveGame_ENEX_Updater
                     while (true)
                     {
                         blockString = savFileReader.ReadBytes(5);
+                        if (blockString.Length < 5) throw new EndOfStreamException();
                         // These bytes are the ASCII "BLOCK". When they do not match, moving back 4
                         // makes the scan advance one byte at a time.
                         if (blockString[0] == 0x42 && blockString[1] == 0x4C && blockString[2] == 0x4F && blockString[3] == 0x43 && blockString[4] == 0x4B)
                         {
 
+                            BLOCKeeer.Close();
                             BLOCKeee = new FileStream(@"D:\data\"+blockName+ blockno.ToString()+".txt", FileMode.Create);
                             BLOCKeeer = new BinaryWriter(BLOCKeee);
                             BLOCKeeer.Write(((savFileStream.Position - 5).ToString()+"BLOCK\n"));
@@ -334,6 +339,8 @@ namespace GTASA_SaveGame_ENEX_Updater
                 }
                 catch (EndOfStreamException)
                 {
+                    BLOCKeeer.Close();
+                    savFileReader.Close();
                     MessageBox.Show("End file");
 
 
@@ -354,7 +361,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 {
                     gtaLocation = sRead.ReadLine();
                     // The setup file only counts when its first line is not empty.
-                    if (!gtaLocation.Equals("")) isAlreadyRun = true;
+                    if (!string.IsNullOrEmpty(gtaLocation)) isAlreadyRun = true;
                     sRead.Close();
                 }
                 catch (IOException)

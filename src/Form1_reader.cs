@@ -36,14 +36,14 @@ namespace GTASA_SaveGame_ENEX_Updater
             savFileName = ofd.FileName;
             if (savFileName.EndsWith(".b"))
             {
-                FileStream savFileStream;
+                FileStream savFileStream = null;
                 BinaryReader savFileReader;
                 ushort blockCount = 0; // blockcount holds the number of BLOCK-Files that has been encountered.
 
                 byte[] blockString = new byte[5];
                 try
                 {
-                    savFileStream = File.Open(savFileName, FileMode.Open);
+                    savFileStream = File.Open(savFileName, FileMode.Open, FileAccess.Read);
                     savFileReader = new BinaryReader(savFileStream);
                     savFileStream.Position = 0;
                     try
@@ -121,6 +121,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                         sourceID = savFileReader.ReadUInt16();
                         if (sourceID == 0xffff) break;
                         burglaryPresent = true;
+                        noOfBurgEntries = (ushort)(j + 1);
                         burgEntries[j].sourceID = sourceID;
                         burgEntries[j].flags = savFileReader.ReadUInt16();
                         burgEntries[j].destinationID = savFileReader.ReadUInt16();
@@ -141,6 +142,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 }
                 catch(System.IO.IOException ioexcp)
                 {
+                   if (savFileStream != null) savFileStream.Close();
                    MessageBox.Show(ioexcp.ToString(), "Invalid File", MessageBoxButtons.OK, MessageBoxIcon.Error , MessageBoxDefaultButton.Button1);
                 }
             }

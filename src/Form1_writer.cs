@@ -316,7 +316,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             ushort i = safeHouseEntry[k];
             i = saveFileInfo[i].destinationID;
             ushort b=updatedSaveInfo[i].destinationID;
-            updatedSaveInfo[b].destinationID = i;
+            if (b != 0xffff) updatedSaveInfo[b].destinationID = i;
         }
             
     }                                          //End Create ENEX Table
@@ -418,12 +418,13 @@ namespace GTASA_SaveGame_ENEX_Updater
                             iplFile.WriteLine("#IPL File Modified by GTASA SaveGame ENEX Updater V0.1 Beta2");
                             int i=0;
                             // The lines up to "enex" are kept. The old rows are then skipped up to
-                            // "end", and the rest of the file is copied unchanged.
-                            while (!checkFile[i].Equals("enex",StringComparison.OrdinalIgnoreCase))
+                            // "end", and the rest of the file is copied unchanged. A file without
+                            // an enex section gets one at its end.
+                            while (i < checkFile.Length && !checkFile[i].Equals("enex",StringComparison.OrdinalIgnoreCase))
                             {
                                 iplFile.WriteLine(checkFile[i++]);
                             }
-                            iplFile.WriteLine(checkFile[i++]);
+                            iplFile.WriteLine(i < checkFile.Length ? checkFile[i++] : "enex");
                             for (int k = 0; k < iplFiles2[j].iplItem.Count; k++)
                             {
                                 for (int p = 0; p < 17; p++)
@@ -432,7 +433,8 @@ namespace GTASA_SaveGame_ENEX_Updater
                                 }
                                  iplFile.WriteLine(iplFiles2[j].iplItem[k].parameters[17]);
                             }
-                            for (; !checkFile[i].Equals("end", StringComparison.OrdinalIgnoreCase); i++) ;
+                            for (; i < checkFile.Length && !checkFile[i].Equals("end", StringComparison.OrdinalIgnoreCase); i++) ;
+                            if (i == checkFile.Length) iplFile.WriteLine("end");
                             while (i < checkFile.Length)
                             {
                                 iplFile.WriteLine(checkFile[i++]);
@@ -452,7 +454,7 @@ namespace GTASA_SaveGame_ENEX_Updater
 
         byte[] newFile = new byte[202752];
         byte[] blockString = new byte[5];
-        FileStream savFileStream= File.Open(savFileName, FileMode.Open);
+        FileStream savFileStream= File.Open(savFileName, FileMode.Open, FileAccess.Read);
         // The source save is opened again here and its BLOCK offsets are searched again, so the
         // save must still sit at the path used when it was loaded.
         BinaryReader savFileReader= new BinaryReader(savFileStream);
@@ -544,6 +546,20 @@ namespace GTASA_SaveGame_ENEX_Updater
                     position = position + 6;
                 }
 
+                // The burglary entries read after the table follow it, renumbered by createMatchTable.
+                for (counter = 0; counter < noOfBurgEntries; counter++)
+                {
+                    foreach (ushort value in new ushort[] { burgEntries[counter].sourceID, burgEntries[counter].flags, burgEntries[counter].destinationID })
+                    {
+                        endByte = (byte)(value & 0xff);
+                        tempByte = (byte)(value >> 8);
+                        newFile[position++] = endByte;
+                        newFile[position++] = tempByte;
+                        byteSum += endByte;
+                        byteSum += tempByte;
+                    }
+                }
+
                 // The 0xFFFF terminator closes the table, in the same way that the reader stops at
                 // a source of 0xFFFF.
                 newFile[position] = 0xff;
@@ -552,8 +568,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 byteSum += 0xff;
                 position = position + 2;
 
-                // The burglary entries between the table and block 26 are not copied here. Output
-                // continues from block 26 onward.
+                // The rest of the old block 25 is not copied. Output continues from block 26 onward.
                 savFileStream.Position = BLOCK26_start;
                 while (savFileStream.Position != BLOCK27_start)
                 {
@@ -591,7 +606,7 @@ namespace GTASA_SaveGame_ENEX_Updater
 
 
                 folderBrowserDialog1.Description = "Select location to store the new savefile";
-                folderBrowserDialog1.ShowDialog();
+                if (folderBrowserDialog1.ShowDialog() != DialogResult.OK) return;
                 //Simple is beautiful
                 string Filepath = folderBrowserDialog1.SelectedPath;
                 // The output file always has the same name in the chosen folder. An earlier output

@@ -94,11 +94,11 @@ static class Harness
             Click(form, "btUpdate");
     }
 
-    // Writes data/maps/extra.ipl with two enex rows and adds it with Add Existing IPL File.
-    public static void AddExisting(Form1 form, string dir)
+    // Writes data/maps/extra.ipl with two enex rows (or the file and lines given) and adds it with Add Existing IPL File.
+    public static void AddExisting(Form1 form, string dir, string name = "extra.ipl", params string[] lines)
     {
-        string path = Path.Combine(dir, "gtasa", "data", "maps", "extra.ipl");
-        File.WriteAllLines(path, new[] { "# extra", "inst", "end", "enex",
+        string path = Path.Combine(dir, "gtasa", "data", "maps", name);
+        File.WriteAllLines(path, lines.Length > 0 ? lines : new[] { "# extra", "inst", "end", "enex",
             "1.0, 2.0, 3.0, 0.0, 1.0, 1.0, 8, 4.0, 5.0, 6.0, 90.0, 0, 8, \"BAR\", 0, 2, 0, 24", "",
             "# a comment", "7.0, 2.0, 3.0, 0.0, 1.0, 1.0, 8, 4.0, 5.0, 6.0, 90.0, 3, 12, \"BAR\", 0, 2, 0, 24", "end" });
         using (new Answers(ChooseFile(path), Message(), Message()))
