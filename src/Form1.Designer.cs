@@ -434,7 +434,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.listView1.TabIndex = 6;
             this.listView1.UseCompatibleStateImageBehavior = false;
             this.listView1.View = System.Windows.Forms.View.Details;
-            this.listView1.SelectedIndexChanged += new System.EventHandler(this.listView1_DoubleClick);
+            this.listView1.SelectedIndexChanged += new System.EventHandler(this.listView1_SelectedIndexChanged);
             // 
             // columnHeader1
             // 
@@ -478,7 +478,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btEditEnex.Text = "Edit";
             this.btEditEnex.UseVisualStyleBackColor = true;
             this.btEditEnex.MouseLeave += new System.EventHandler(this.btEditEnex_MouseLeave);
-            this.btEditEnex.Click += new System.EventHandler(this.button2_Click);
+            this.btEditEnex.Click += new System.EventHandler(this.btEditEnex_Click);
             this.btEditEnex.MouseHover += new System.EventHandler(this.btEditEnex_MouseHover);
             // 
             // btAddEnex
@@ -493,7 +493,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btAddEnex.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btAddEnex.UseVisualStyleBackColor = true;
             this.btAddEnex.MouseLeave += new System.EventHandler(this.btAddEnex_MouseLeave);
-            this.btAddEnex.Click += new System.EventHandler(this.button1_Click);
+            this.btAddEnex.Click += new System.EventHandler(this.btAddEnex_Click);
             this.btAddEnex.MouseHover += new System.EventHandler(this.btAddEnex_MouseHover);
             // 
             // btNewIPL
@@ -506,7 +506,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btNewIPL.Text = "Add New IPL File";
             this.btNewIPL.UseVisualStyleBackColor = true;
             this.btNewIPL.MouseLeave += new System.EventHandler(this.btNewIPL_MouseLeave);
-            this.btNewIPL.Click += new System.EventHandler(this.button3_Click);
+            this.btNewIPL.Click += new System.EventHandler(this.btNewIPL_Click);
             this.btNewIPL.MouseHover += new System.EventHandler(this.btNewIPL_MouseHover);
             // 
             // btRemove
@@ -519,7 +519,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btRemove.Text = "Remove";
             this.btRemove.UseVisualStyleBackColor = true;
             this.btRemove.MouseLeave += new System.EventHandler(this.btRemove_MouseLeave);
-            this.btRemove.Click += new System.EventHandler(this.button4_Click);
+            this.btRemove.Click += new System.EventHandler(this.btRemove_Click);
             this.btRemove.MouseHover += new System.EventHandler(this.btRemove_MouseHover);
             // 
             // saveFileDialog1
@@ -538,7 +538,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btDelEnex.Text = "Delete";
             this.btDelEnex.UseVisualStyleBackColor = true;
             this.btDelEnex.MouseLeave += new System.EventHandler(this.btDelEnex_MouseLeave);
-            this.btDelEnex.Click += new System.EventHandler(this.button5_Click);
+            this.btDelEnex.Click += new System.EventHandler(this.btDelEnex_Click);
             this.btDelEnex.MouseHover += new System.EventHandler(this.btDelEnex_MouseHover);
             // 
             // groupBox1
@@ -669,7 +669,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btUpdate.Text = "Update";
             this.btUpdate.UseVisualStyleBackColor = true;
             this.btUpdate.MouseLeave += new System.EventHandler(this.btUpdate_MouseLeave);
-            this.btUpdate.Click += new System.EventHandler(this.button6_Click);
+            this.btUpdate.Click += new System.EventHandler(this.btUpdate_Click);
             this.btUpdate.MouseHover += new System.EventHandler(this.btUpdate_MouseHover);
             // 
             // groupBox2
@@ -731,7 +731,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             this.btRestore.Text = "Restore";
             this.btRestore.UseVisualStyleBackColor = true;
             this.btRestore.MouseLeave += new System.EventHandler(this.btRestore_MouseLeave);
-            this.btRestore.Click += new System.EventHandler(this.buttonr_Click);
+            this.btRestore.Click += new System.EventHandler(this.btRestore_Click);
             this.btRestore.MouseHover += new System.EventHandler(this.btRestore_MouseHover);
             // 
             // Form1

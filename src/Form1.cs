@@ -87,7 +87,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         /* Event raised when the selected IPL File changes,
          * Enable the add Button since a valid ipl file is selected
          * and list the ENEX entries of the file*/
-        private void listView1_DoubleClick(object sender, EventArgs e)
+        private void listView1_SelectedIndexChanged(object sender, EventArgs e)
         {
             dataGridView1.Visible = true;
             if (listView1.SelectedIndices.Count == 1)
@@ -137,7 +137,7 @@ namespace GTASA_SaveGame_ENEX_Updater
          * into the selected IPL file
         */
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btAddEnex_Click(object sender, EventArgs e)
         {
             if (listView1.SelectedIndices.Count >0 && iplFiles2[listView1.SelectedIndices[0]].isValid)
             {
@@ -148,7 +148,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         }
 
         //Edit Existing Enex Entry
-        private void button2_Click(object sender, EventArgs e)
+        private void btEditEnex_Click(object sender, EventArgs e)
         {
             if (dataGridView1.SelectedRows.Count > 0 && listView1.SelectedItems.Count > 0 && iplFiles2[listView1.SelectedIndices[0]].isValid)
             {
@@ -190,7 +190,7 @@ namespace GTASA_SaveGame_ENEX_Updater
 
 
         //Add New Blank IPL
-        private void button3_Click(object sender, EventArgs e)
+        private void btNewIPL_Click(object sender, EventArgs e)
         {
             saveFileDialog1.InitialDirectory = gtaLocation + "\\data\\maps\\";
             saveFileDialog1.ShowDialog();
@@ -198,7 +198,7 @@ namespace GTASA_SaveGame_ENEX_Updater
     
 
         //Delete a selected ENEX entry
-        private void button5_Click(object sender, EventArgs e)
+        private void btDelEnex_Click(object sender, EventArgs e)
         {
             if (listView1.SelectedIndices.Count >0 && iplFiles2[listView1.SelectedIndices[0]].isValid && listView1.SelectedIndices.Count > 0 && dataGridView1.SelectedRows.Count == 1)
             {
@@ -229,7 +229,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         /* marks every selected IPL file in listview
         * as invalid (to be removed in gta.dat)  and change the corresponding
         * listview image to reflect the new change*/
-        private void button4_Click(object sender, EventArgs e)
+        private void btRemove_Click(object sender, EventArgs e)
         {
             if (listView1.SelectedIndices.Count > 0)
             {
@@ -252,7 +252,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         }
 
         //Restore removed Files[revert changes]
-        private void buttonr_Click(object sender, EventArgs e)
+        private void btRestore_Click(object sender, EventArgs e)
         {
             if (listView1.SelectedIndices.Count > 0)
             {
@@ -273,7 +273,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         }
 
         //UPDATE THE FILE - MAIN FINISHING FUNCTION
-        private void button6_Click(object sender, EventArgs e)
+        private void btUpdate_Click(object sender, EventArgs e)
         {
             // This order matters. The table is built from the edited entries before gta.dat and
             // the IPL files are rewritten, and before the save is written.
