@@ -22,7 +22,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         string [] pastText; // Used to display hints
 
         // IPL Files
-        Collection<iplFileEntry> iplFiles2 = new Collection<iplFileEntry>();
+        Collection<iplFileEntry> iplFiles = new Collection<iplFileEntry>();
 
         //Some general variables
         public ushort noOfIPLFiles, noOfIPLEntries;
@@ -52,11 +52,11 @@ namespace GTASA_SaveGame_ENEX_Updater
         {
 
             // gta.dat is read first because createIPLEntries reads files by their positions in
-            // iplFiles2.
+            // iplFiles.
             readIPLFileList();
             for (int i = 0; i < noOfIPLFiles; i++)
             {
-                listView1.Items.Add(iplFiles2[i].fileName);
+                listView1.Items.Add(iplFiles[i].fileName);
                 listView1.Items[i].ImageIndex = 0;
             }
             createIPLEntries();
@@ -95,7 +95,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 
                 //Enable Edit Buttons on selecting a entry
                 btAddEnex.Enabled = true;
-                if (iplFiles2[listView1.SelectedIndices[0]].iplItem.Count > 0)
+                if (iplFiles[listView1.SelectedIndices[0]].iplItem.Count > 0)
                 {
                         btDelEnex.Enabled = true;
                         btEditEnex.Enabled = true;
@@ -139,7 +139,7 @@ namespace GTASA_SaveGame_ENEX_Updater
 
         private void btAddEnex_Click(object sender, EventArgs e)
         {
-            if (listView1.SelectedIndices.Count >0 && iplFiles2[listView1.SelectedIndices[0]].isValid)
+            if (listView1.SelectedIndices.Count >0 && iplFiles[listView1.SelectedIndices[0]].isValid)
             {
                 
                 AddEnexEntry aenex = new AddEnexEntry();
@@ -150,17 +150,17 @@ namespace GTASA_SaveGame_ENEX_Updater
         //Edit Existing Enex Entry
         private void btEditEnex_Click(object sender, EventArgs e)
         {
-            if (dataGridView1.SelectedRows.Count > 0 && listView1.SelectedItems.Count > 0 && iplFiles2[listView1.SelectedIndices[0]].isValid)
+            if (dataGridView1.SelectedRows.Count > 0 && listView1.SelectedItems.Count > 0 && iplFiles[listView1.SelectedIndices[0]].isValid)
             {
                 string[] paramString = new string[18];
                 int indexIplFile = listView1.SelectedIndices[0];
                 int indexEnexEntry = dataGridView1.SelectedRows[0].Index;
-                paramString=iplFiles2[indexIplFile].iplItem[indexEnexEntry].parameters;
+                paramString=iplFiles[indexIplFile].iplItem[indexEnexEntry].parameters;
 
                 bool lockMask;
 
                 // An edited entry is shown as locked when bit 0x4000 is clear.
-                if ((iplFiles2[indexIplFile].iplItem[indexEnexEntry].flgMask & 0x4000)==0) lockMask = true;
+                if ((iplFiles[indexIplFile].iplItem[indexEnexEntry].flgMask & 0x4000)==0) lockMask = true;
                 else lockMask = false;
 
                 AddEnexEntry aenex = new AddEnexEntry();
@@ -179,10 +179,10 @@ namespace GTASA_SaveGame_ENEX_Updater
                 MessageBox.Show(fileName);
                 iplFileEntry info= new iplFileEntry(fileName, 1);
                 info.iplItem = new Collection<iplItemEntry>();
-                iplFiles2.Add(info);
+                iplFiles.Add(info);
                 //Beware pluses!!!
                 this.noOfIPLFiles++;
-                listView1.Items.Add(iplFiles2[this.noOfIPLFiles-1].fileName);
+                listView1.Items.Add(iplFiles[this.noOfIPLFiles-1].fileName);
                 listView1.Items[noOfIPLFiles - 1].ImageIndex = 1;
                 
             }
@@ -200,18 +200,18 @@ namespace GTASA_SaveGame_ENEX_Updater
         //Delete a selected ENEX entry
         private void btDelEnex_Click(object sender, EventArgs e)
         {
-            if (listView1.SelectedIndices.Count >0 && iplFiles2[listView1.SelectedIndices[0]].isValid && listView1.SelectedIndices.Count > 0 && dataGridView1.SelectedRows.Count == 1)
+            if (listView1.SelectedIndices.Count >0 && iplFiles[listView1.SelectedIndices[0]].isValid && listView1.SelectedIndices.Count > 0 && dataGridView1.SelectedRows.Count == 1)
             {
                 int iFile = listView1.SelectedIndices[0];
                 int iEnex = dataGridView1.SelectedRows[0].Index;
-                iplFiles2[iFile].iplItem.RemoveAt(iEnex);
+                iplFiles[iFile].iplItem.RemoveAt(iEnex);
                 // Only normal files move to the modified state. A new file stays new, so it is
                 // written from scratch.
-                if (iplFiles2[listView1.SelectedIndices[0]].fileStatus == 0)
+                if (iplFiles[listView1.SelectedIndices[0]].fileStatus == 0)
                 {
-                    iplFileEntry info= iplFiles2[listView1.SelectedIndices[0]];
+                    iplFileEntry info= iplFiles[listView1.SelectedIndices[0]];
                     info.fileStatus = 2;
-                    iplFiles2[listView1.SelectedIndices[0]] = info;
+                    iplFiles[listView1.SelectedIndices[0]] = info;
                     listView1.Items[listView1.SelectedIndices[0]].ImageIndex = 2;
                 }
                 
@@ -235,15 +235,15 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
-                    if (!iplFiles2[listView1.SelectedIndices[i]].isValid) continue;
+                    if (!iplFiles[listView1.SelectedIndices[i]].isValid) continue;
                     iplFileEntry temp = new iplFileEntry();
-                    temp = iplFiles2[listView1.SelectedIndices[i]];
+                    temp = iplFiles[listView1.SelectedIndices[i]];
                     temp.isValid = false;
-                    iplFiles2[listView1.SelectedIndices[i]] = temp;
+                    iplFiles[listView1.SelectedIndices[i]] = temp;
                     listView1.Items[listView1.SelectedIndices[i]].ImageIndex = 3;
 
                     //Highly risky!,what if they have deleted all entries at some point ?
-                    this.noOfIPLEntries -= (ushort)iplFiles2[listView1.SelectedIndices[i]].iplItem.Count;
+                    this.noOfIPLEntries -= (ushort)iplFiles[listView1.SelectedIndices[i]].iplItem.Count;
                 }
                 toolStripStatusLabel1.Text = "Total No of ENEX Entries :" + noOfIPLEntries.ToString();
             }
@@ -258,15 +258,15 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
-                    if (iplFiles2[listView1.SelectedIndices[i]].isValid) continue;
+                    if (iplFiles[listView1.SelectedIndices[i]].isValid) continue;
                     iplFileEntry temp = new iplFileEntry();
-                    temp = iplFiles2[listView1.SelectedIndices[i]];
+                    temp = iplFiles[listView1.SelectedIndices[i]];
                     temp.isValid = true;
-                    iplFiles2[listView1.SelectedIndices[i]] = temp;
-                    listView1.Items[listView1.SelectedIndices[i]].ImageIndex = iplFiles2[listView1.SelectedIndices[i]].fileStatus;
+                    iplFiles[listView1.SelectedIndices[i]] = temp;
+                    listView1.Items[listView1.SelectedIndices[i]].ImageIndex = iplFiles[listView1.SelectedIndices[i]].fileStatus;
 
                     //Highly risky!,what if they have deleted all entries at some point ?
-                    this.noOfIPLEntries += (ushort)iplFiles2[listView1.SelectedIndices[i]].iplItem.Count;
+                    this.noOfIPLEntries += (ushort)iplFiles[listView1.SelectedIndices[i]].iplItem.Count;
                 }
                 toolStripStatusLabel1.Text = "Total No of ENEX Entries :" + noOfIPLEntries.ToString();
             }
@@ -426,10 +426,10 @@ namespace GTASA_SaveGame_ENEX_Updater
                 MessageBox.Show(fileName);
                 iplFileEntry info = new iplFileEntry(fileName, 0);
                 info.iplItem = new Collection<iplItemEntry>();
-                iplFiles2.Add(info);
+                iplFiles.Add(info);
                 //Beware pluses!!!
                 this.noOfIPLFiles++;
-                listView1.Items.Add(iplFiles2[this.noOfIPLFiles - 1].fileName);
+                listView1.Items.Add(iplFiles[this.noOfIPLFiles - 1].fileName);
                 listView1.Items[noOfIPLFiles - 1].ImageIndex = 1;
 
                 iplItemEntry iple = new iplItemEntry();
@@ -462,7 +462,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                                     // flags from the parameters.
                                     iple.oldEnexNo= 0xffff;
                                     iple.modifiedFlag = 0;
-                                    iplFiles2[iplFiles2.Count - 1].iplItem.Add(iple);
+                                    iplFiles[iplFiles.Count - 1].iplItem.Add(iple);
 
                                     tempCounter++;
                                 }

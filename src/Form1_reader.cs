@@ -18,10 +18,10 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 temp = ioFile.ReadLine();
                 if (temp.StartsWith("IPL")&& temp.EndsWith(".ipl",StringComparison.OrdinalIgnoreCase))
-                    iplFiles2.Add(new iplFileEntry(temp.Substring(4), 0));
+                    iplFiles.Add(new iplFileEntry(temp.Substring(4), 0));
             }
             ioFile.Close();
-            noOfIPLFiles = (ushort)iplFiles2.Count;
+            noOfIPLFiles = (ushort)iplFiles.Count;
             if (noOfIPLEntries <= 0) btRemove.Enabled = false;
             gta_dat_loaded=true;
             this.openToolStripMenuItem.Enabled = true;

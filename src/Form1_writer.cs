@@ -21,7 +21,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         {
 
 
-            line = iplFiles2[i].fileName;
+            line = iplFiles[i].fileName;
             if (line.Equals("")) break;
             System.IO.StreamReader reader = new System.IO.StreamReader(gtaLocation + @"\" + line);
             while (!reader.EndOfStream)
@@ -46,7 +46,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                             // only when files are read in gta.dat order.
                             iple.oldEnexNo =index;
                             iple.modifiedFlag = 0;
-                            iplFiles2[i].iplItem.Add(iple);
+                            iplFiles[i].iplItem.Add(iple);
                             index++;
                         }
                         }
@@ -81,7 +81,7 @@ namespace GTASA_SaveGame_ENEX_Updater
          iple.flgMask =0x4000;
         }
 
-        iplFiles2[fileIndex].iplItem.Add(iple);
+        iplFiles[fileIndex].iplItem.Add(iple);
         noOfIPLEntries++;
         toolStripStatusLabel1.Text = "Total No of ENEX Entries :" + noOfIPLEntries;
     }
@@ -91,27 +91,27 @@ namespace GTASA_SaveGame_ENEX_Updater
     {
         dataGridView1.Rows.Clear();
         int index = listView1.SelectedIndices[0];
-            for (int i = 0; i < iplFiles2[index].iplItem.Count; i++)
+            for (int i = 0; i < iplFiles[index].iplItem.Count; i++)
             {
                 // The 18 parameter strings become one grid row, in the same order as the grid's
                 // columns.
-                object[] tempParamders = iplFiles2[index].iplItem[i].parameters;
+                object[] tempParamders = iplFiles[index].iplItem[i].parameters;
                 dataGridView1.Rows.Add(tempParamders);
             }
         
-        if(iplFiles2[index].iplItem.Count==0)btDelEnex.Enabled = false;else btDelEnex.Enabled = true;
+        if(iplFiles[index].iplItem.Count==0)btDelEnex.Enabled = false;else btDelEnex.Enabled = true;
         dataGridView1.AutoResizeColumns();
-        toolStripStatusLabel2.Text = "ENEX Entries in selected file : " + iplFiles2[index].iplItem.Count.ToString();
+        toolStripStatusLabel2.Text = "ENEX Entries in selected file : " + iplFiles[index].iplItem.Count.ToString();
     }              //End refreshGridView();
 
     //creates a modified flag
     public void refreshFileList()
     {
-        if (iplFiles2[listView1.SelectedIndices[0]].fileStatus == 0)
+        if (iplFiles[listView1.SelectedIndices[0]].fileStatus == 0)
         {
-            iplFileEntry temp = iplFiles2[listView1.SelectedIndices[0]];
+            iplFileEntry temp = iplFiles[listView1.SelectedIndices[0]];
             temp.fileStatus = 2;
-            iplFiles2[listView1.SelectedIndices[0]] = temp;
+            iplFiles[listView1.SelectedIndices[0]] = temp;
             listView1.Items[listView1.SelectedIndices[0]].ImageIndex = 2;
         }
 
@@ -129,18 +129,18 @@ namespace GTASA_SaveGame_ENEX_Updater
 
        // Entries are numbered in the order they will be written, and only valid files take part.
        // tempIndex becomes the new ENEX number.
-       for (int j = 0; j < iplFiles2.Count; j++)
+       for (int j = 0; j < iplFiles.Count; j++)
         {
-            if (iplFiles2[j].isValid)
+            if (iplFiles[j].isValid)
             {
-                for (int k = 0; k < iplFiles2[j].iplItem.Count; k++)
+                for (int k = 0; k < iplFiles[j].iplItem.Count; k++)
                 {
-                    updTable[tempIndex].oldEnexNumber = iplFiles2[j].iplItem[k].oldEnexNo;
-                    if (iplFiles2[j].iplItem[k].oldEnexNo < 0xffff)
+                    updTable[tempIndex].oldEnexNumber = iplFiles[j].iplItem[k].oldEnexNo;
+                    if (iplFiles[j].iplItem[k].oldEnexNo < 0xffff)
                     {
                         // Each old save record's destination is reused to remember its new index.
                         // The safehouse fix-up at the end relies on this mapping.
-                        saveFileInfo[iplFiles2[j].iplItem[k].oldEnexNo].destinationID = tempIndex;//only an analyzing variable
+                        saveFileInfo[iplFiles[j].iplItem[k].oldEnexNo].destinationID = tempIndex;//only an analyzing variable
                     }
                     updTable[tempIndex].iplFileNumber = j;
                     updTable[tempIndex].enexEntryNumber = k;
@@ -170,8 +170,8 @@ namespace GTASA_SaveGame_ENEX_Updater
                     ushort refferedEnexIndex = (ushort)updTable[i].enexEntryNumber;
                     ushort checkingEnexIndex = (ushort)updTable[j].enexEntryNumber;
                     if (
-                            iplFiles2[refferedFileIndex].iplItem[refferedEnexIndex].parameters[13].Equals(
-                            iplFiles2[checkingFileIndex].iplItem[checkingEnexIndex].parameters[13])
+                            iplFiles[refferedFileIndex].iplItem[refferedEnexIndex].parameters[13].Equals(
+                            iplFiles[checkingFileIndex].iplItem[checkingEnexIndex].parameters[13])
                         )
                     {
                         updTable[i].isMatched = true;
@@ -207,13 +207,13 @@ namespace GTASA_SaveGame_ENEX_Updater
             }
             else
             {
-                oldFlag = Convert.ToUInt16(iplFiles2[refferedFileIndex].iplItem[refferedEnexIndex].parameters[12]);
+                oldFlag = Convert.ToUInt16(iplFiles[refferedFileIndex].iplItem[refferedEnexIndex].parameters[12]);
                 oldFlag = (ushort)(oldFlag | 0x4000);
                 updatedSaveInfo[i].flags = oldFlag;
             }
             // Bit 0x4000 is always replaced by the entry's flgMask, whatever the source of the
             // flags.
-            ushort lockMask = (ushort)(iplFiles2[refferedFileIndex].iplItem[refferedEnexIndex].flgMask & 0x4000);
+            ushort lockMask = (ushort)(iplFiles[refferedFileIndex].iplItem[refferedEnexIndex].flgMask & 0x4000);
             updatedSaveInfo[i].flags =(ushort)(updatedSaveInfo[i].flags & (~ 0x4000));
             updatedSaveInfo[i].flags = (ushort)(updatedSaveInfo[i].flags | lockMask);
         }
@@ -340,17 +340,17 @@ namespace GTASA_SaveGame_ENEX_Updater
         }
         for (int j = 0; j < noOfIPLFiles; j++)
         {
-            if (iplFiles2[j].isValid)
+            if (iplFiles[j].isValid)
             {
-                gta_dat.WriteLine("IPL " + iplFiles2[j].fileName); 
+                gta_dat.WriteLine("IPL " + iplFiles[j].fileName); 
 
             }
             else
             {
                 // Removed files from gta.dat stay in the file as commented lines, but removed new
                 // files are left out completely.
-                if (iplFiles2[j].fileStatus != 1)
-                    gta_dat.WriteLine("#" + iplFiles2[j].fileName);
+                if (iplFiles[j].fileStatus != 1)
+                    gta_dat.WriteLine("#" + iplFiles[j].fileName);
             }
         }
         gta_dat.WriteLine("SPLASH loadsc4");
@@ -362,9 +362,9 @@ namespace GTASA_SaveGame_ENEX_Updater
     {
         for (int j = 0; j < noOfIPLFiles; j++)
         {
-            if (iplFiles2[j].isValid)
+            if (iplFiles[j].isValid)
             {
-                switch (iplFiles2[j].fileStatus)
+                switch (iplFiles[j].fileStatus)
                 {
                     case 0: break; 
                     // A new file gets empty sections, with the ENEX rows in the enex section. Each
@@ -372,7 +372,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                     case 1: 
                         {
 
-                            System.IO.StreamWriter iplFile = new System.IO.StreamWriter(gtaLocation + @"\" + iplFiles2[j].fileName);
+                            System.IO.StreamWriter iplFile = new System.IO.StreamWriter(gtaLocation + @"\" + iplFiles[j].fileName);
                             iplFile.WriteLine("#IPL File Generated by GTASA SaveGame ENEX Updater V0.1 Beta2");
                             iplFile.WriteLine("inst");
                             iplFile.WriteLine("end");
@@ -383,13 +383,13 @@ namespace GTASA_SaveGame_ENEX_Updater
                             iplFile.WriteLine("grge");
                             iplFile.WriteLine("end");
                             iplFile.WriteLine("enex");
-                            for (int k = 0; k < iplFiles2[j].iplItem.Count; k++)
+                            for (int k = 0; k < iplFiles[j].iplItem.Count; k++)
                             {
                                 for (int p = 0; p < 17; p++)
                                 {
-                                    iplFile.Write(iplFiles2[j].iplItem[k].parameters[p] + ", ");
+                                    iplFile.Write(iplFiles[j].iplItem[k].parameters[p] + ", ");
                                 }
-                                iplFile.WriteLine(iplFiles2[j].iplItem[k].parameters[17]);
+                                iplFile.WriteLine(iplFiles[j].iplItem[k].parameters[17]);
                             }
                             iplFile.WriteLine("end");
                             iplFile.WriteLine("pick");
@@ -412,9 +412,9 @@ namespace GTASA_SaveGame_ENEX_Updater
                     case 2: 
                         {
                             // The file is backed up to a "b" copy. Any earlier backup is replaced.
-                            System.IO.File.Copy(gtaLocation + @"\" + iplFiles2[j].fileName, gtaLocation + @"\" + iplFiles2[j].fileName + "b", true);
-                            String[] checkFile = System.IO.File.ReadAllLines(gtaLocation + @"\" + iplFiles2[j].fileName);
-                            System.IO.StreamWriter iplFile = new System.IO.StreamWriter(gtaLocation + @"\" + iplFiles2[j].fileName);
+                            System.IO.File.Copy(gtaLocation + @"\" + iplFiles[j].fileName, gtaLocation + @"\" + iplFiles[j].fileName + "b", true);
+                            String[] checkFile = System.IO.File.ReadAllLines(gtaLocation + @"\" + iplFiles[j].fileName);
+                            System.IO.StreamWriter iplFile = new System.IO.StreamWriter(gtaLocation + @"\" + iplFiles[j].fileName);
                             iplFile.WriteLine("#IPL File Modified by GTASA SaveGame ENEX Updater V0.1 Beta2");
                             int i=0;
                             // The lines up to "enex" are kept. The old rows are then skipped up to
@@ -425,13 +425,13 @@ namespace GTASA_SaveGame_ENEX_Updater
                                 iplFile.WriteLine(checkFile[i++]);
                             }
                             iplFile.WriteLine(i < checkFile.Length ? checkFile[i++] : "enex");
-                            for (int k = 0; k < iplFiles2[j].iplItem.Count; k++)
+                            for (int k = 0; k < iplFiles[j].iplItem.Count; k++)
                             {
                                 for (int p = 0; p < 17; p++)
                                 {
-                                     iplFile.Write(iplFiles2[j].iplItem[k].parameters[p] + ", ");
+                                     iplFile.Write(iplFiles[j].iplItem[k].parameters[p] + ", ");
                                 }
-                                 iplFile.WriteLine(iplFiles2[j].iplItem[k].parameters[17]);
+                                 iplFile.WriteLine(iplFiles[j].iplItem[k].parameters[17]);
                             }
                             for (; i < checkFile.Length && !checkFile[i].Equals("end", StringComparison.OrdinalIgnoreCase); i++) ;
                             if (i == checkFile.Length) iplFile.WriteLine("end");
@@ -632,7 +632,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 openToolStripMenuItem.Enabled = false;
                 openToolStripMenuItem.Visible = false;
                 listView1.Clear();
-                this.iplFiles2.Clear();
+                this.iplFiles.Clear();
                 dataGridView1.Visible = false;
                 
                 btAddEnex.Enabled = false;
@@ -654,7 +654,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         iplItemEntry iple = new iplItemEntry();
         iple.parameters = paramString;
         iple.modifiedFlag = 2;
-        iple.oldEnexNo=iplFiles2[IPLFileNumber].iplItem[EnexEntryNumber].oldEnexNo;
+        iple.oldEnexNo=iplFiles[IPLFileNumber].iplItem[EnexEntryNumber].oldEnexNo;
 
         if (lockMask)
         {
@@ -668,7 +668,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         // new one.
         if (isNameChanged) iple.oldEnexNo = 0xffff;
 
-        iplFiles2[IPLFileNumber].iplItem[EnexEntryNumber]=iple;
+        iplFiles[IPLFileNumber].iplItem[EnexEntryNumber]=iple;
 
     }//End Edit ENEX
 
@@ -681,13 +681,13 @@ namespace GTASA_SaveGame_ENEX_Updater
         int totalEntries=0;
         for (int i = 0; i < this.noOfIPLFiles; i++)
         {
-            for (int j = 0; j < iplFiles2[i].iplItem.Count; j++)
+            for (int j = 0; j < iplFiles[i].iplItem.Count; j++)
             {
-                iplItemEntry temp1 = this.iplFiles2[i].iplItem[j];
+                iplItemEntry temp1 = this.iplFiles[i].iplItem[j];
                 // The whole saved flag word goes into flgMask, but later code only reads bit
                 // 0x4000 from it.
                 temp1.flgMask = this.saveFileInfo[totalEntries].flags;
-                iplFiles2[i].iplItem[j]=temp1;
+                iplFiles[i].iplItem[j]=temp1;
                 totalEntries++;
             }
         }
