@@ -307,8 +307,8 @@ namespace GTASA_SaveGame_ENEX_Updater
 
                 FileStream savFileStream = File.Open(savFileName, FileMode.Open);
                 BinaryReader savFileReader = new BinaryReader(savFileStream);
-                FileStream BLOCKeee = new FileStream(@"D:\data\BLOCKe.txt", FileMode.Create);
-                BinaryWriter BLOCKeeer = new BinaryWriter(BLOCKeee);
+                FileStream blockFileStream = new FileStream(@"D:\data\BLOCKe.txt", FileMode.Create);
+                BinaryWriter blockFileWriter = new BinaryWriter(blockFileStream);
 
                 savFileStream.Position = 0;
                 try
@@ -322,16 +322,16 @@ namespace GTASA_SaveGame_ENEX_Updater
                         if (blockString[0] == 0x42 && blockString[1] == 0x4C && blockString[2] == 0x4F && blockString[3] == 0x43 && blockString[4] == 0x4B)
                         {
 
-                            BLOCKeeer.Close();
-                            BLOCKeee = new FileStream(@"D:\data\"+blockName+ blockno.ToString()+".txt", FileMode.Create);
-                            BLOCKeeer = new BinaryWriter(BLOCKeee);
-                            BLOCKeeer.Write(((savFileStream.Position - 5).ToString()+"BLOCK\n"));
+                            blockFileWriter.Close();
+                            blockFileStream = new FileStream(@"D:\data\"+blockName+ blockno.ToString()+".txt", FileMode.Create);
+                            blockFileWriter = new BinaryWriter(blockFileStream);
+                            blockFileWriter.Write(((savFileStream.Position - 5).ToString()+"BLOCK\n"));
                             blockno++;
                         }
                         else
                         {
                             
-                            BLOCKeeer.Write((savFileStream.Position).ToString()+"\t"+blockString[0].ToString()+"\n");
+                            blockFileWriter.Write((savFileStream.Position).ToString()+"\t"+blockString[0].ToString()+"\n");
                             // Stepping back 4 after reading 5 moves the scan forward one byte.
                             savFileStream.Position = savFileStream.Position - 4;
                         }
@@ -339,7 +339,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 }
                 catch (EndOfStreamException)
                 {
-                    BLOCKeeer.Close();
+                    blockFileWriter.Close();
                     savFileReader.Close();
                     MessageBox.Show("End file");
 
