@@ -152,7 +152,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         {
             if (dataGridView1.SelectedRows.Count > 0 && listView1.SelectedItems.Count > 0 && iplFiles[listView1.SelectedIndices[0]].isValid)
             {
-                string[] paramString = new string[18];
+                string[] paramString;
                 int indexIplFile = listView1.SelectedIndices[0];
                 int indexEnexEntry = dataGridView1.SelectedRows[0].Index;
                 paramString=iplFiles[indexIplFile].iplItem[indexEnexEntry].parameters;
@@ -236,8 +236,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
                     if (!iplFiles[listView1.SelectedIndices[i]].isValid) continue;
-                    iplFileEntry temp = new iplFileEntry();
-                    temp = iplFiles[listView1.SelectedIndices[i]];
+                    iplFileEntry temp = iplFiles[listView1.SelectedIndices[i]];
                     temp.isValid = false;
                     iplFiles[listView1.SelectedIndices[i]] = temp;
                     listView1.Items[listView1.SelectedIndices[i]].ImageIndex = 3;
@@ -259,8 +258,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 for (int i = 0; i < listView1.SelectedIndices.Count; i++)
                 {
                     if (iplFiles[listView1.SelectedIndices[i]].isValid) continue;
-                    iplFileEntry temp = new iplFileEntry();
-                    temp = iplFiles[listView1.SelectedIndices[i]];
+                    iplFileEntry temp = iplFiles[listView1.SelectedIndices[i]];
                     temp.isValid = true;
                     iplFiles[listView1.SelectedIndices[i]] = temp;
                     listView1.Items[listView1.SelectedIndices[i]].ImageIndex = iplFiles[listView1.SelectedIndices[i]].fileStatus;
@@ -303,7 +301,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 string blockName = "BLOCK";
                 ushort blockno = 0;
-                byte[] blockString = new byte[5];
+                byte[] blockString;
 
                 FileStream savFileStream = File.Open(savFileName, FileMode.Open);
                 BinaryReader savFileReader = new BinaryReader(savFileStream);
@@ -435,7 +433,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 iplItemEntry iple = new iplItemEntry();
                 ushort tempCounter = 0;
                 string temp;
-                string[] parameters = new string[18];
+                string[] parameters;
                 System.IO.StreamReader reader = new System.IO.StreamReader(openFileDialog1.FileName);
                 while (!reader.EndOfStream)
                 {

@@ -40,7 +40,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 BinaryReader savFileReader;
                 ushort blockCount = 0; // blockcount holds the number of BLOCK-Files that has been encountered.
 
-                byte[] blockString = new byte[5];
+                byte[] blockString;
                 try
                 {
                     savFileStream = File.Open(savFileName, FileMode.Open, FileAccess.Read);

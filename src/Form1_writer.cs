@@ -95,8 +95,7 @@ namespace GTASA_SaveGame_ENEX_Updater
             {
                 // The 18 parameter strings become one grid row, in the same order as the grid's
                 // columns.
-                object[] tempParamders = iplFiles[index].iplItem[i].parameters;
-                dataGridView1.Rows.Add(tempParamders);
+                dataGridView1.Rows.Add(iplFiles[index].iplItem[i].parameters);
             }
         
         if(iplFiles[index].iplItem.Count==0)btDelEnex.Enabled = false;else btDelEnex.Enabled = true;
@@ -453,7 +452,7 @@ namespace GTASA_SaveGame_ENEX_Updater
     {
 
         byte[] newFile = new byte[202752];
-        byte[] blockString = new byte[5];
+        byte[] blockString;
         FileStream savFileStream= File.Open(savFileName, FileMode.Open, FileAccess.Read);
         // The source save is opened again here and its BLOCK offsets are searched again, so the
         // save must still sit at the path used when it was loaded.
@@ -487,7 +486,7 @@ namespace GTASA_SaveGame_ENEX_Updater
         while (savFileStream.Position != BLOCK25_start)
         {
             newFile[position] = savFileReader.ReadByte();
-            byteSum += (uint)newFile[position];
+            byteSum += newFile[position];
             position++;
         }
                 ushort temp;
@@ -573,7 +572,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 while (savFileStream.Position != BLOCK27_start)
                 {
                     newFile[position] = savFileReader.ReadByte();
-                    byteSum += (uint)newFile[position];
+                    byteSum += newFile[position];
                     position++;
                 }
                 // 145 bytes of block 27 are copied after its tag. Any change to this count moves
@@ -581,7 +580,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 for (int i = 0; i < 145; i++)
                 {
                     newFile[position] = savFileReader.ReadByte();
-                    byteSum += (uint)newFile[position];
+                    byteSum += newFile[position];
                     position++;
                 }
                 // The rest of the file, up to the 4-byte checksum, is filled by repeating the
@@ -590,7 +589,7 @@ namespace GTASA_SaveGame_ENEX_Updater
                 for (; position != 202748; position++)
                 {
                     newFile[position] = newFile[position - 51200];
-                    byteSum += (uint)newFile[position];
+                    byteSum += newFile[position];
                 }
                 // The checksum is the plain byte sum of everything before it, stored low byte
                 // first. For example, a sum of 0x0012ABCD is written as CD AB 12 00.
@@ -683,11 +682,11 @@ namespace GTASA_SaveGame_ENEX_Updater
         {
             for (int j = 0; j < iplFiles[i].iplItem.Count; j++)
             {
-                iplItemEntry temp1 = this.iplFiles[i].iplItem[j];
+                iplItemEntry iple = this.iplFiles[i].iplItem[j];
                 // The whole saved flag word goes into flgMask, but later code only reads bit
                 // 0x4000 from it.
-                temp1.flgMask = this.saveFileInfo[totalEntries].flags;
-                iplFiles[i].iplItem[j]=temp1;
+                iple.flgMask = this.saveFileInfo[totalEntries].flags;
+                iplFiles[i].iplItem[j]=iple;
                 totalEntries++;
             }
         }
